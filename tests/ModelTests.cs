@@ -22,14 +22,10 @@ namespace ExchangeModel.Tests
             Assert.Equal("E9", reply.myentrustid);
             Assert.Equal("4", reply.modity_number);
             Assert.Equal(2, reply.order_data.Length);
-            var first = reply.order_data[0];
-            Assert.Equal(new[] { "E1", "U1", "BTC", "2", "10.5", "3", "1700000000", "1", "1" },
-                new[] { first.entrustid, first.user_id, first.contract_id, first.entrusttype, first.entrustprice,
-                    first.entrustnumber, first.entrusttime, first.modity_number, first.entrustmold });
-            var second = reply.order_data[1];
-            Assert.Equal(new[] { "E2", "U2", "ETH", "1", "11", "5", "1700000001", "2", "-1" },
-                new[] { second.entrustid, second.user_id, second.contract_id, second.entrusttype, second.entrustprice,
-                    second.entrustnumber, second.entrusttime, second.modity_number, second.entrustmold });
+            string[] Fields(order_data order) => new[] { order.entrustid, order.user_id, order.contract_id,
+                order.entrusttype, order.entrustprice, order.entrustnumber, order.entrusttime, order.modity_number, order.entrustmold };
+            Assert.Equal(new[] { "E1", "U1", "BTC", "2", "10.5", "3", "1700000000", "1", "1" }, Fields(reply.order_data[0]));
+            Assert.Equal(new[] { "E2", "U2", "ETH", "1", "11", "5", "1700000001", "2", "-1" }, Fields(reply.order_data[1]));
 
             var none = JsonSerializer.Deserialize<return_data>("{\"status\":\"0\",\"order_data\":null}");
             Assert.Equal("0", none.status);
